@@ -79,5 +79,11 @@ namespace Twitterizer.Tests
             var written = JObject.Parse(JsonConvert.SerializeObject(message));
             Assert.Equal("Sun Dec 13 08:05:09 +0000 2026", (string)written["created_at"]);
         }
+
+        [Fact]
+        public void LibraryCarriesItsVersion()
+        {
+            Assert.Equal(new Version(0, 85, 199, 0), typeof(DirectMessages).Assembly.GetName().Version);
+        }
     }
 }
